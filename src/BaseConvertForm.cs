@@ -17,7 +17,7 @@ namespace DevExpress.XtraLayout.Converter {
 			// Hides the root group's frame so the layout reads as borderless.
 			this.layoutControlCore.Root.GroupBordersVisible = false;
 			this.converter = converter;
-			this.convertButton = new DevExpress.XtraEditors.SimpleButton();
+			this.convertButton = new SimpleButton();
 			this.convertButton.Text = "Convert";
 			this.convertButton.Click += new EventHandler(this.Convert);
 			this.Text = "XtraLayout Converter";
