@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout.Converter {
 		protected void MinimizeFormSize() {
 			Size winFormSize = this.Size;
 			Size winFormClientSize = this.ClientSize;
-			Size groupMinSize = layoutControlCore.Root.MinSize;
+			Size groupMinSize = this.layoutControlCore.Root.MinSize;
 			// Adds the window's non-client border (Size minus ClientSize) so the layout root gets
 			// its minimum client area, plus 100 spare pixels of width only. For example, a 200x150
 			// minimum with 16x39 of borders gives 316x189. The 350x100 MinimumSize still applies.
